@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace bf4eesolver
+{
+    public partial class FormInstructions : Form
+    {
+        public FormInstructions()
+        {
+            InitializeComponent();
+        }
+    }
+}
