@@ -149,6 +149,10 @@ namespace bf4eesolver.Tests
                 File.WriteAllText(Path.Combine(temp, "LanternTests.xml"), xml.Replace("solution=\"Water,Furnace\"", "solution=\"Tree,Pier\""));
                 Directory.SetCurrentDirectory(temp);
                 Assert.Equal("Error", Click("buttonTests_Click"));
+
+                // An expected solution with one switch more must fail too.
+                File.WriteAllText(Path.Combine(temp, "LanternTests.xml"), xml.Replace("solution=\"Water,Furnace\"", "solution=\"Water,Furnace,Tree\""));
+                Assert.Equal("Error", Click("buttonTests_Click"));
             }
             finally
             {

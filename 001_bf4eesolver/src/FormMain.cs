@@ -76,8 +76,8 @@ namespace bf4eesolver
 
         private void buttonInstructions_Click(object sender, EventArgs e)
         {
-            var formInstructions = new FormInstructions();
-            formInstructions.ShowDialog();
+            using (var formInstructions = new FormInstructions())
+                formInstructions.ShowDialog();
         }
 
         private void buttonTests_Click(object sender, EventArgs e)
@@ -124,8 +124,8 @@ namespace bf4eesolver
                         //Check solutions match - PASS / FAIL
                         List<string> otherSolutionParts = otherSolution.Split(',').ToList();
 
-                        bool result = true;
-                        if (switchLocations.Count == otherSolutionParts.Count)
+                        bool result = switchLocations.Count == otherSolutionParts.Count;
+                        if (result)
                         {
                             // Order is ignored: each solver location only has to appear somewhere
                             // in the expected list. Names are compared exactly, so "Tree, Pier"
@@ -180,8 +180,8 @@ namespace bf4eesolver
                 if(LanternPuzzleSolver.ValidateLanterns(textBox.Text, buttonLocation, out lanternIDs, out error))
                 {
                     textBox.Focus();
-                    FormAddEditLanterns formAddEditLanterns = new FormAddEditLanterns(textBox, buttonLocation);
-                    formAddEditLanterns.ShowDialog();
+                    using (FormAddEditLanterns formAddEditLanterns = new FormAddEditLanterns(textBox, buttonLocation))
+                        formAddEditLanterns.ShowDialog();
                 }
                 else
                 {
@@ -264,8 +264,8 @@ namespace bf4eesolver
             // location name set in the designer.
             var location = sender as PictureBox;
 
-            var formButtonLocation = new FormButtonLocation(location.Tag.ToString());
-            formButtonLocation.ShowDialog();
+            using (var formButtonLocation = new FormButtonLocation(location.Tag.ToString()))
+                formButtonLocation.ShowDialog();
         }
 
         private void pictureBoxPierInfo_Click(object sender, EventArgs e)

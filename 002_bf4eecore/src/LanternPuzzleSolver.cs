@@ -9,6 +9,7 @@ namespace bf4eecore
         SwitchLocation[] locationList = new SwitchLocation[7];
         List<int> initialLanternsOn = new List<int>();
         List<int> lanternsControlledBySingleSwitch = new List<int>();
+        bool listsAdjusted = false;
 
         public LanternPuzzleSolver()
         { }
@@ -156,8 +157,8 @@ namespace bf4eecore
 
         /// <summary>
         /// Tries every subset of the seven locations in the order GetCombination produces them, and
-        /// stops at the first subset that lights all 20. Each call reruns the list adjustments,
-        /// which change the location lists in place.
+        /// stops at the first subset that lights all 20. The first call makes the list adjustments,
+        /// which change the location lists in place, so later calls reuse them.
         /// </summary>
         public bool Solve(out List<SwitchLocation> solution, out List<SwitchLocation> bestGuess)
         {
@@ -166,8 +167,12 @@ namespace bf4eecore
             bestGuess = null;
             long bestGuessNumberOfLanternsOn = 0;
 
-            SetLanternsControlledBySingleSwitch();
-            AdjustSwitchStateForInitialOn();
+            if (!listsAdjusted)
+            {
+                SetLanternsControlledBySingleSwitch();
+                AdjustSwitchStateForInitialOn();
+                listsAdjusted = true;
+            }
 
             List<int> list = new List<int>();
             //order matters
