@@ -26,14 +26,14 @@ namespace bf4eesolver
                     textBoxWater.Text, textBoxFurnace.Text, textBoxTemple.Text, textBoxShrine.Text);
 
                 List<SwitchLocation> switchLocations = null;
-                List<SwitchLocation> missingSwitchLocations = null;
+                List<SwitchLocation> bestGuess = null;
 
                 //Attempt to solve
-                if (solver.Solve(out switchLocations, out missingSwitchLocations))
+                if (solver.Solve(out switchLocations, out bestGuess))
                     OutputSolution(switchLocations);
-                else if (missingSwitchLocations != null)
+                else if (bestGuess != null)
                 {
-                    string[] locationNames = missingSwitchLocations.Select(l => l.LocationName).ToArray();
+                    string[] locationNames = bestGuess.Select(l => l.LocationName).ToArray();
                     MessageBox.Show($"Unable to find solution, best guess turn following on: {string.Join(" / ", locationNames)}", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
@@ -88,25 +88,25 @@ namespace bf4eesolver
                 // This is a relative path, resolved against the process working directory rather
                 // than the executable folder.
                 doc.Load("LanternTests.xml");
-                var xmlNodeList = doc.SelectNodes("/lanternTests/lanternTest");
+                var lanternTestNodes = doc.SelectNodes("/lanternTests/lanternTest");
 
                 bool failed = false; 
                 int count = 0;
-                foreach (XmlNode lanternTest in xmlNodeList)
+                foreach (XmlNode lanternTest in lanternTestNodes)
                 {
                     // A missing attribute makes the indexer return null, so a test without
                     // testNumber, solution or testAlias throws here.
                     var testNumber = lanternTest.Attributes["testNumber"].Value;
-                    var otherSolution = lanternTest.Attributes["solution"].Value;
+                    var testSolution = lanternTest.Attributes["solution"].Value;
                     var testAlias = lanternTest.Attributes["testAlias"].Value;
-                    var xmlnodeList = lanternTest.SelectNodes("location");
+                    var locationNodes = lanternTest.SelectNodes("location");
 
                     var testLanterns = new Dictionary<string, string>();
-                    foreach (XmlNode xmlNode in xmlnodeList)
+                    foreach (XmlNode locationNode in locationNodes)
                     {
                         // Dictionary.Add throws on a repeated location name within one test, so
                         // each name may appear only once.
-                        testLanterns.Add(xmlNode.Attributes["name"].Value.ToString(), xmlNode.Attributes["lanternsOn"].Value.ToString());
+                        testLanterns.Add(locationNode.Attributes["name"].Value.ToString(), locationNode.Attributes["lanternsOn"].Value.ToString());
                     }
 
                     // The indexer throws KeyNotFoundException if a test lacks any of the eight
@@ -116,15 +116,15 @@ namespace bf4eesolver
                         testLanterns["Rock"], testLanterns["Water"], testLanterns["Furnace"], testLanterns["Temple"], testLanterns["Shrine"]);
 
                     List<SwitchLocation> switchLocations = null;
-                    List<SwitchLocation> missingSwitchLocations = null;
+                    List<SwitchLocation> bestGuess = null;
 
                     //Attempt to solve
-                    if (solver.Solve(out switchLocations, out missingSwitchLocations))
+                    if (solver.Solve(out switchLocations, out bestGuess))
                     {
                         //Check solutions match - PASS / FAIL
-                        List<string> otherSolutionParts = otherSolution.Split(',').ToList();
+                        List<string> testSolutionParts = testSolution.Split(',').ToList();
 
-                        bool result = switchLocations.Count == otherSolutionParts.Count;
+                        bool result = switchLocations.Count == testSolutionParts.Count;
                         if (result)
                         {
                             // Order is ignored: each solver location only has to appear somewhere
@@ -132,7 +132,7 @@ namespace bf4eesolver
                             // splits into "Tree" and " Pier", and the leading space never matches.
                             foreach (var item in switchLocations)
                             {
-                                if (!otherSolutionParts.Contains(item.LocationName))
+                                if (!testSolutionParts.Contains(item.LocationName))
                                 {
                                     result = false;
                                     break;
@@ -168,7 +168,7 @@ namespace bf4eesolver
             }
         }
 
-        private void DisplayAddEditLanters(TextBox textBox, string buttonLocation)
+        private void DisplayAddEditLanterns(TextBox textBox, string buttonLocation)
         {
             try
             {
@@ -198,42 +198,42 @@ namespace bf4eesolver
 
         private void pictureBoxInitialState_Click(object sender, EventArgs e)
         {
-            DisplayAddEditLanters(textBoxInitialState, "InitialState");
+            DisplayAddEditLanterns(textBoxInitialState, "InitialState");
         }
 
         private void pictureBoxTree_Click(object sender, EventArgs e)
         {
-            DisplayAddEditLanters(textBoxTree, "Tree");
+            DisplayAddEditLanterns(textBoxTree, "Tree");
         }
 
         private void pictureBoxPier_Click(object sender, EventArgs e)
         {
-            DisplayAddEditLanters(textBoxPier, "Pier");
+            DisplayAddEditLanterns(textBoxPier, "Pier");
         }
 
         private void pictureBoxRock_Click(object sender, EventArgs e)
         {
-            DisplayAddEditLanters(textBoxRock, "Rock");
+            DisplayAddEditLanterns(textBoxRock, "Rock");
         }
 
         private void pictureBoxWater_Click(object sender, EventArgs e)
         {
-            DisplayAddEditLanters(textBoxWater, "Water");
+            DisplayAddEditLanterns(textBoxWater, "Water");
         }
 
         private void pictureBoxFurnace_Click(object sender, EventArgs e)
         {
-            DisplayAddEditLanters(textBoxFurnace, "Furnace");
+            DisplayAddEditLanterns(textBoxFurnace, "Furnace");
         }
 
         private void pictureBoxTemple_Click(object sender, EventArgs e)
         {
-            DisplayAddEditLanters(textBoxTemple, "Temple");
+            DisplayAddEditLanterns(textBoxTemple, "Temple");
         }
 
         private void pictureBoxShrine_Click(object sender, EventArgs e)
         {
-            DisplayAddEditLanters(textBoxShrine, "Shrine");
+            DisplayAddEditLanterns(textBoxShrine, "Shrine");
         }
 
         private void buttonReset_Click(object sender, EventArgs e)
