@@ -43,9 +43,9 @@ namespace bf4eecore
             for (int i = 1; i <= 20; i++)
             {
                 var foundCount = 0;
-                foreach (var ll in locationList)
+                foreach (var location in locationList)
                 {
-                    if (ll.LanternsOn.Contains(i))
+                    if (location.LanternsOn.Contains(i))
                     {
                         foundCount = foundCount + 1;
                     }
@@ -67,15 +67,15 @@ namespace bf4eecore
         {
             foreach (var lamp in initialLanternsOn)
             {
-                foreach (var ll in locationList)
+                foreach (var location in locationList)
                 {
-                    if (ll.LanternsOn.Contains(lamp))
+                    if (location.LanternsOn.Contains(lamp))
                     {
-                        ll.LanternsOn.Remove(lamp);
+                        location.LanternsOn.Remove(lamp);
                     }
                     else
                     {
-                        ll.LanternsOn.Add(lamp);
+                        location.LanternsOn.Add(lamp);
                     }
                 }
             }
@@ -128,7 +128,7 @@ namespace bf4eecore
         /// Throws with the validation message instead of returning false, so a bad entry stops
         /// construction.
         /// </summary>
-        void AddActivatedLights(string activatedLights, List<int> location, string locationName)
+        void AddActivatedLights(string activatedLights, List<int> lanterns, string locationName)
         {
             List<int> validLanterns = null;
             string errorReason = string.Empty;
@@ -136,7 +136,7 @@ namespace bf4eecore
             {
                 throw new Exception(errorReason);
             }
-            location.AddRange(validLanterns.ToArray());
+            lanterns.AddRange(validLanterns.ToArray());
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace bf4eecore
         {
             if (initialLanternsOn.Count > 0)
             {
-                if (locationList.Count(ll => ll != null && ll.LanternsOn.Count > 0) == 7)
+                if (locationList.Count(location => location != null && location.LanternsOn.Count > 0) == 7)
                 {
                     return true;
                 }
@@ -186,11 +186,11 @@ namespace bf4eecore
 
             var resultIndexes = GetCombination(list);
 
-            foreach (var pickArray in resultIndexes)
+            foreach (var pickIndexes in resultIndexes)
             {
                 List<SwitchLocation> switchLocationsToTry = new List<SwitchLocation>();
 
-                foreach (var index in pickArray)
+                foreach (var index in pickIndexes)
                 {
                     switchLocationsToTry.Add(locationList[index]);
                 }
