@@ -136,7 +136,7 @@ namespace bf4eecore
             {
                 throw new Exception(errorReason);
             }
-            lanterns.AddRange(validLanterns.ToArray());
+            lanterns.AddRange(validLanterns);
         }
 
         /// <summary>

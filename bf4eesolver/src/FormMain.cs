@@ -106,7 +106,7 @@ namespace bf4eesolver
                     {
                         // Dictionary.Add throws on a repeated location name within one test, so
                         // each name may appear only once.
-                        testLanterns.Add(locationNode.Attributes["name"].Value.ToString(), locationNode.Attributes["lanternsOn"].Value.ToString());
+                        testLanterns.Add(locationNode.Attributes["name"].Value, locationNode.Attributes["lanternsOn"].Value);
                     }
 
                     // The indexer throws KeyNotFoundException if a test lacks any of the eight
