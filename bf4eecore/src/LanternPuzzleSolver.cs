@@ -9,7 +9,6 @@ namespace bf4eecore
         SwitchLocation[] locationList = new SwitchLocation[7];
         List<int> initialLanternsOn = new List<int>();
         List<int> lanternsControlledBySingleSwitch = new List<int>();
-        bool listsAdjusted = false;
 
         public LanternPuzzleSolver()
         { }
@@ -32,6 +31,8 @@ namespace bf4eecore
             AddSwitchLocation(SwitchLocationConstants.LocationShrine, shrineLanternState, 6);
 
             ValidateAllPopulated();
+            SetLanternsControlledBySingleSwitch();
+            AdjustSwitchStateForInitialOn();
         }
 
         /// <summary>
@@ -157,8 +158,8 @@ namespace bf4eecore
 
         /// <summary>
         /// Tries every subset of the seven locations in the order GetCombination produces them, and
-        /// stops at the first subset that lights all 20. The first call makes the list adjustments,
-        /// which change the location lists in place, so later calls reuse them.
+        /// stops at the first subset that lights all 20. The constructor has already made the list
+        /// adjustments, which change the location lists in place, so every call tries the same lists.
         /// </summary>
         public bool Solve(out List<SwitchLocation> solution, out List<SwitchLocation> bestGuess)
         {
@@ -166,13 +167,6 @@ namespace bf4eecore
             solution = null;
             bestGuess = null;
             long bestGuessNumberOfLanternsOn = 0;
-
-            if (!listsAdjusted)
-            {
-                SetLanternsControlledBySingleSwitch();
-                AdjustSwitchStateForInitialOn();
-                listsAdjusted = true;
-            }
 
             List<int> list = new List<int>();
             //order matters
